@@ -555,10 +555,7 @@ public class MyLists
         scoreFive.Add(new WordsOrPhrases { Words = "Официальная купель" });
         scoreFive.Add(new WordsOrPhrases { Words = "Продукты питания" });
         scoreFive.Add(new WordsOrPhrases { Words = "Серьёзное влияние" });
-        // Like every Add here, this line stores exactly one entry. Consecutive lines are not
-        // joined into a single phrase.
-        scoreFive.Add(new WordsOrPhrases { Words = "Гормон" });
-        scoreFive.Add(new WordsOrPhrases { Words = "роста" });
+        scoreFive.Add(new WordsOrPhrases { Words = "Гормон роста" });
         scoreFive.Add(new WordsOrPhrases { Words = "Изящный метод" });
         scoreFive.Add(new WordsOrPhrases { Words = "Неудобный момент" });
         scoreFive.Add(new WordsOrPhrases { Words = "Фундаментальная проблема" });
