@@ -86,12 +86,12 @@ namespace UnityEngine
         {
             parent?.children.Remove(this);
             parent = newParent;
-            parent?.children.Add(this);
+            parent.children.Add(this);
         }
 
         public int GetSiblingIndex()
         {
-            return parent == null ? 0 : parent.children.IndexOf(this);
+            return parent.children.IndexOf(this);
         }
 
         /// <summary>Moves this transform to the given place among its parent's children.</summary>
