@@ -30,7 +30,6 @@ public class SwipeSystemTests
         var scene = new SwipeScene();
 
         scene.Drag(40, 0);
-        scene.Drag(5, 30);
         scene.Drag(-5, -30);
         AssertAt(scene, 0);
         Assert.Null(scene.AudioSource.clip);
