@@ -88,8 +88,8 @@ public class SwipeSystem : MonoBehaviour, IBeginDragHandler, IDragHandler
 
     private void GoToNextCanvas()
     {
-        // The two-argument Vector3 sets z to 0, so every move also puts the camera at depth 0.
-        mainCamera.transform.position = new Vector3(images[target].transform.position.x, images[target].transform.position.y); 
+        // The camera keeps its own depth, so the panels stay in front of its near clip plane.
+        mainCamera.transform.position = new Vector3(images[target].transform.position.x, images[target].transform.position.y, mainCamera.transform.position.z); 
     }
 
     private void NextPoint()

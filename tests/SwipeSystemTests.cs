@@ -6,7 +6,7 @@ public class SwipeSystemTests
     {
         var camera = scene.MainCamera.transform.position;
         var target = scene.Panels[panel].transform.position;
-        Assert.Equal((target.x, target.y), (camera.x, camera.y));
+        Assert.Equal((target.x, target.y, -10f), (camera.x, camera.y, camera.z));
         Assert.Equal(panel, scene.Point.transform.GetSiblingIndex());
     }
 
