@@ -465,7 +465,7 @@ public class MyLists
         scoreFour.Add(new WordsOrPhrases { Words = "Самовар" });
         scoreFour.Add(new WordsOrPhrases { Words = "Садизм" });
         scoreFour.Add(new WordsOrPhrases { Words = "Свобода" });
-        scoreFour.Add(new WordsOrPhrases { Words = "Связть" });
+        scoreFour.Add(new WordsOrPhrases { Words = "Связь" });
         scoreFour.Add(new WordsOrPhrases { Words = "Самосохранение" });
         scoreFour.Add(new WordsOrPhrases { Words = "Селитра" });
         scoreFour.Add(new WordsOrPhrases { Words = "Семинар" });
@@ -531,7 +531,7 @@ public class MyLists
         scoreFive.Add(new WordsOrPhrases { Words = "Сумма займа" });
         scoreFive.Add(new WordsOrPhrases { Words = "Способ получения" });
         scoreFive.Add(new WordsOrPhrases { Words = "Отличная возможность" });
-        scoreFive.Add(new WordsOrPhrases { Words = "Незванные гости" });
+        scoreFive.Add(new WordsOrPhrases { Words = "Незваные гости" });
         scoreFive.Add(new WordsOrPhrases { Words = "Эффектное блюдо" });
         scoreFive.Add(new WordsOrPhrases { Words = "Безудержное веселье" });
         scoreFive.Add(new WordsOrPhrases { Words = "Кулинарные ценности" });
