@@ -120,10 +120,6 @@ namespace UnityEngine
         public float y;
         public float z;
 
-        public Vector3(float x, float y) : this(x, y, 0)
-        {
-        }
-
         public Vector3(float x, float y, float z)
         {
             this.x = x;
